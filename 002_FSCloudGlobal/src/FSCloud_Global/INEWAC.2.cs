@@ -1,4 +1,5 @@
 using CloudService2;
+using FSCloud_DynamicalPlugins;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 

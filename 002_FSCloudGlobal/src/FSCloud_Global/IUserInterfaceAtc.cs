@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using airport = FSCloud_DynamicalPlugins.AIRPORT;
 
 namespace FSCloud_Global
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CloudService2;
+using airport = FSCloud_DynamicalPlugins.AIRPORT;
 namespace FSCloud_Global
 {
     public class owneventargsmyplane : EventArgs
@@ -51,6 +52,67 @@ namespace FSCloud_Global
         /// The property is settable, so a handler can replace the nickname later handlers read.
         /// </summary>
         public string nick { get => nick_; set => nick_ = value; }
+    }
+
+    public class uinteventargs : EventArgs
+    {
+        public uinteventargs(uint uintvalue_)
+        {
+            this.uintvalue = uintvalue_;
+        }
+
+        private uint uintvalue_;
+        public uint uintvalue { get => uintvalue_; set => uintvalue_ = value; }
+    }
+    public class doubleeventargs : EventArgs
+    {
+        public doubleeventargs(double doublevalue_)
+        {
+            this.doublevalue = doublevalue_;
+        }
+
+        private double doublevalue_;
+        public double doublevalue { get => doublevalue_; set => doublevalue_ = value; }
+    }
+    public class booleventargs : EventArgs
+    {
+        public booleventargs(bool boolvalue_)
+        {
+            this.boolvalue = boolvalue_;
+        }
+
+        private bool boolvalue_;
+        public bool boolvalue { get => boolvalue_; set => boolvalue_ = value; }
+    }
+    public class liststringeventargs : EventArgs
+    {
+        public liststringeventargs(List<string> liststring_)
+        {
+            this.liststring = liststring_;
+        }
+
+        private List<string> liststring_;
+        public List<string> liststring { get => liststring_; set => liststring_ = value; }
+    }
+    public class aceventargs : EventArgs
+    {
+        public aceventargs(IAC ac_)
+        {
+            this.ac = ac_;
+        }
+
+        private IAC ac_;
+        public IAC ac { get => ac_; set => ac_ = value; }
+    }
+    public class airporteventargs : EventArgs
+    {
+        public airporteventargs(airport airport_)
+        {
+            this.airport = airport_;
+        }
+
+        private airport airport_;
+        public airport airport { get => airport_; set => airport_ = value; }
     }
 
 }
