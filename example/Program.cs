@@ -18,10 +18,11 @@ var from = new Position(coordinates[0], coordinates[1]);
 var to = new Position(coordinates[2], coordinates[3]);
 
 var positions = new PositionHandler();
-Console.WriteLine($"great circle: {positions.CalculateDistance(from, to, DistanceType.Kilometers):F1} km, {positions.CalculateDistance(from, to, DistanceType.Miles):F1} mi, bearing {positions.CalculateBearing(from, to):F1}");
+double bearing = positions.CalculateBearing(from, to);
+Console.WriteLine($"great circle: {positions.CalculateDistance(from, to, DistanceType.Kilometers):F1} km, {positions.CalculateDistance(from, to, DistanceType.Miles):F1} mi, bearing {bearing:F1}");
 Console.WriteLine($"rhumb line:   {positions.CalculateRhumbDistance(from, to, DistanceType.Kilometers):F1} km, {positions.CalculateRhumbDistance(from, to, DistanceType.Miles):F1} mi, bearing {positions.CalculateRhumbBearing(from, to):F1}");
 
-var start = new ReplayPoint { latitude = from.Latitude, longitude = from.Longitude, heading = positions.CalculateBearing(from, to) };
+var start = new ReplayPoint { latitude = from.Latitude, longitude = from.Longitude, heading = bearing };
 var end = new ReplayPoint { latitude = to.Latitude, longitude = to.Longitude, altitude = 35000, speed = 480, heading = start.heading, timestamp = 3600 };
 ReplayPoint halfway = start + (end - start) * 0.5;
 Console.WriteLine($"halfway:      lat {halfway.latitude:F4}, lon {halfway.longitude:F4}, alt {halfway.altitude:F0}, speed {halfway.speed:F0}, heading {halfway.heading:F1}, t {halfway.timestamp:F0}");
