@@ -22,17 +22,20 @@ namespace FSCloud.Tests
             Assert.Equal(225, mid.speed, 9);
             Assert.Equal(85, mid.heading, 9);
             Assert.Equal(12.5, mid.timestamp, 9);
+
+            var acrossNorth = Point(0, 0, 0, 0, 350, 0) + (Point(0, 0, 0, 0, 10, 0) - Point(0, 0, 0, 0, 350, 0)) * 0.5;
+            Assert.Equal(360, acrossNorth.heading, 9);
         }
 
         [Fact]
-        public void AdditionAndMultiplicationWrapTheHeadingOnceWhileDivisionAndSubtractionDoNot()
+        public void AdditionAndMultiplicationWrapTheHeadingOnceSubtractionTakesTheShortWayAndDivisionDoesNot()
         {
             Assert.Equal(10, (Point(0, 0, 0, 0, 350, 0) + Point(0, 0, 0, 0, 20, 0)).heading);
             Assert.Equal(360, (Point(0, 0, 0, 0, 90, 0) + Point(0, 0, 0, 0, -90, 0)).heading);
             Assert.Equal(40, (Point(0, 0, 0, 0, 20, 0) * Point(0, 0, 0, 0, 20, 0)).heading);
             Assert.Equal(40, (Point(0, 0, 0, 0, 200, 0) * 2).heading);
             Assert.Equal(360, (Point(0, 0, 0, 0, 0, 0) * 2).heading);
-            Assert.Equal(-340, (Point(0, 0, 0, 0, 10, 0) - Point(0, 0, 0, 0, 350, 0)).heading);
+            Assert.Equal(-20, (Point(0, 0, 0, 0, 350, 0) - Point(0, 0, 0, 0, 10, 0)).heading);
             Assert.Equal(-5, (Point(0, 0, 0, 0, -10, 0) / 2).heading);
         }
 

@@ -80,8 +80,12 @@ namespace CloudService2
             
             res.pitch = r1.pitch - r2.pitch;
             res.bank = r1.bank - r2.bank;
-            // The heading difference is not wrapped: 10 - 350 gives -340.
+            // The heading difference is taken the short way, in (-180, 180]: 10 - 350 gives 20.
             res.heading = r1.heading - r2.heading;
+            if (res.heading <= -180.0)
+                res.heading += 360.0;
+            if (res.heading > 180.0)
+                res.heading -= 360.0;
 
             res.timestamp = r1.timestamp - r2.timestamp;
             res.latency = r1.latency - r2.latency;
