@@ -34,9 +34,7 @@ namespace CloudService2
         /// </summary>
         public ReplayPoint deepcopy()
         {
-            ReplayPoint result = this;
-
-            return result;
+            return this;
         }
 
         /// <summary>
