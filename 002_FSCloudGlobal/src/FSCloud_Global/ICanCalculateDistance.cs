@@ -8,6 +8,6 @@ namespace FSCloud_Global
         double CalculateDistance(
             Position position1,
             Position position2,
-            DistanceType distanceType1);
+            DistanceType distanceType);
     }
 }

@@ -16,7 +16,7 @@ namespace FSCloud_Global
         /// <summary>
         /// Haversine distance.
         /// </summary>
-        public double CalculateDistance(Position position1, Position position2, DistanceType distanceType1)
+        public double CalculateDistance(Position position1, Position position2, DistanceType distanceType)
         {
             double lat1 = this.ToRadians(position1.Latitude);
             double lat2 = this.ToRadians(position2.Latitude);
@@ -27,7 +27,7 @@ namespace FSCloud_Global
                 + (Math.Cos(lat1) * Math.Cos(lat2) * Math.Sin(halfDeltaLon) * Math.Sin(halfDeltaLon));
             double c = 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a));
 
-            return this.InUnit(EarthRadiusKilometers * c, distanceType1);
+            return this.InUnit(EarthRadiusKilometers * c, distanceType);
         }
 
         public double CalculateBearing(Position position1, Position position2)
