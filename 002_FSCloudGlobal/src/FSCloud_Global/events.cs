@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CloudService2;
-using airport = FSCloud_DynamicalPlugins.AIRPORT;
+using FSCloud_DynamicalPlugins;
 namespace FSCloud_Global
 {
     public class owneventargsmyplane : EventArgs
@@ -106,13 +106,13 @@ namespace FSCloud_Global
     }
     public class airporteventargs : EventArgs
     {
-        public airporteventargs(airport airport_)
+        public airporteventargs(AIRPORT airport_)
         {
             this.airport = airport_;
         }
 
-        private airport airport_;
-        public airport airport { get => airport_; set => airport_ = value; }
+        private AIRPORT airport_;
+        public AIRPORT airport { get => airport_; set => airport_ = value; }
     }
 
 }
